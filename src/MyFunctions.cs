@@ -51,7 +51,7 @@ namespace RegisterHook
 		}
 
 		public static string WEBSITE;
-		public static string Version;
+		public static string Version = typeof(MyFunctions).Assembly.GetName().Version.ToString();
 
 	}
 }

@@ -23,7 +23,7 @@ namespace RegisterHook
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
+			FreeNative();
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace RegisterHook
 	internal class serial
 	{
 		/// <summary>
-		/// Returns MyFunctions.Version, which is null until something assigns it.
+		/// Returns MyFunctions.Version, the program's version.
 		/// </summary>
 		public static string GetNum()
 		{
