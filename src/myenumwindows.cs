@@ -4,10 +4,10 @@ namespace RegisterHook
 {
 	unsafe internal partial class MyEnumWindows
 	{
-		unsafe private _MyEnumWindows *m_ew;
+		private _MyEnumWindows *m_ew;
 		public static MyEnumWindows m_pclass = null;
 		
-		public MyEnumWindows.EnumProc m_EnumProc;
+		public EnumProc m_EnumProc;
 		
 		public delegate bool EnumProc(IntPtr hwnd, IntPtr lParam);
 		
